@@ -181,6 +181,19 @@ namespace Stubs
             return 0;
         }
 
+        // Check, and then the user ID must be 1-65535.
+        int CheckUserID(int lDevHandle, int lUserID)
+        {
+            int error = Check(lDevHandle);
+            return error == 0 && !ValidUserID(lUserID) ? ErrParameter : error;
+        }
+
+        // 0 when the user exists, else the terminal answers ErrNoUser.
+        int UserKnown(string method, int lUserID)
+        {
+            return users.ContainsKey(lUserID) ? 0 : Answer(method, ErrNoUser);
+        }
+
         // An error the terminal answers in the request's event: remembered and logged.
         int Answer(string method, int code)
         {
@@ -405,8 +418,7 @@ namespace Stubs
 
         public int GetSingleUserInfo(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
             int lUserData = UserData(lDevHandle);
             User u;
@@ -435,11 +447,10 @@ namespace Stubs
 
         public int GetSingleUserFeature(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
             int lUserData = UserData(lDevHandle);
-            int code = users.ContainsKey(lUserID) ? 0 : Answer("GetSingleUserFeature", ErrNoUser);
+            int code = UserKnown("GetSingleUserFeature", lUserID);
             string feature;
             templates.TryGetValue(lUserID, out feature);
             feature = feature ?? "";
@@ -478,15 +489,8 @@ namespace Stubs
             int error = Check(lDevHandle);
             if (error == 0 && (!ValidUserID(lUserID) || !ValidCard(strCardNo))) error = ErrParameter;
             if (error != 0) return Fail(error);
-            int code = 0;
-            if (users.ContainsKey(lUserID))
-            {
-                StoreUser(lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData);
-            }
-            else
-            {
-                code = Answer("ModifyUser", ErrNoUser);
-            }
+            int code = UserKnown("ModifyUser", lUserID);
+            if (code == 0) StoreUser(lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData);
             int lUserData = UserData(lDevHandle);
             Raise(s => s.OnEventModifyUserInfo(lDevHandle, code, lUserData, 0, lUserID));
             return 0;
@@ -494,10 +498,9 @@ namespace Stubs
 
         public int DelSingleUser(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
-            int code = users.ContainsKey(lUserID) ? 0 : Answer("DelSingleUser", ErrNoUser);
+            int code = UserKnown("DelSingleUser", lUserID);
             RemoveUser(lUserID);
             int lUserData = UserData(lDevHandle);
             Raise(s => s.OnEventDelSingleUser(lDevHandle, code, lUserData, 0, lUserID));
@@ -519,18 +522,10 @@ namespace Stubs
 
         public int ModifyUserFeature(int lDevHandle, int lUserID, string strBase64Feature)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
-            int code = 0;
-            if (users.ContainsKey(lUserID))
-            {
-                templates[lUserID] = strBase64Feature;
-            }
-            else
-            {
-                code = Answer("ModifyUserFeature", ErrNoUser);
-            }
+            int code = UserKnown("ModifyUserFeature", lUserID);
+            if (code == 0) templates[lUserID] = strBase64Feature;
             int lUserData = UserData(lDevHandle);
             Raise(s => s.OnEventModifyUserFeature(lDevHandle, code, lUserData, 0, lUserID));
             return 0;
@@ -550,10 +545,9 @@ namespace Stubs
 
         public int EnrollUser(int lDevHandle, int lUserID, int lCardType)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
-            int code = !users.ContainsKey(lUserID) ? Answer("EnrollUser", ErrNoUser) : faceFeature == null ? Answer("EnrollUser", ErrNoFace) : 0;
+            int code = UserKnown("EnrollUser", lUserID) != 0 ? ErrNoUser : faceFeature == null ? Answer("EnrollUser", ErrNoFace) : 0;
             if (code == 0) templates[lUserID] = faceFeature;
             string feature = code == 0 ? faceFeature : "";
             int lUserData = UserData(lDevHandle);
@@ -582,11 +576,10 @@ namespace Stubs
 
         public int VerifyUser(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
             int lUserData = UserData(lDevHandle);
-            int code = !users.ContainsKey(lUserID) ? Answer("VerifyUser", ErrNoUser) : faceFeature == null ? Answer("VerifyUser", ErrNoFace) : 0;
+            int code = UserKnown("VerifyUser", lUserID) != 0 ? ErrNoUser : faceFeature == null ? Answer("VerifyUser", ErrNoFace) : 0;
             if (code != 0)
             {
                 Raise(s => s.OnEventVerifyUser(lDevHandle, code, lUserData, 0, lUserID, 1, 0, 0, 0, ""));
@@ -663,10 +656,9 @@ namespace Stubs
 
         public int GetVerifyMode(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
-            int code = users.ContainsKey(lUserID) ? 0 : Answer("GetVerifyMode", ErrNoUser);
+            int code = UserKnown("GetVerifyMode", lUserID);
             int mode;
             verifyModes.TryGetValue(lUserID, out mode);
             int lUserData = UserData(lDevHandle);
@@ -676,18 +668,10 @@ namespace Stubs
 
         public int SetVerifyMode(int lDevHandle, int lUserID, int lVerifyModeValue)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
-            int code = 0;
-            if (users.ContainsKey(lUserID))
-            {
-                verifyModes[lUserID] = lVerifyModeValue;
-            }
-            else
-            {
-                code = Answer("SetVerifyMode", ErrNoUser);
-            }
+            int code = UserKnown("SetVerifyMode", lUserID);
+            if (code == 0) verifyModes[lUserID] = lVerifyModeValue;
             int lUserData = UserData(lDevHandle);
             Raise(s => s.OnEventSetVerifyMode(lDevHandle, code, lUserData, 0, lUserID, lVerifyModeValue));
             return 0;
@@ -705,8 +689,7 @@ namespace Stubs
 
         public int GetSingleUserInfoAndFeature(int lDevHandle, int lUserID)
         {
-            int error = Check(lDevHandle);
-            if (error == 0 && !ValidUserID(lUserID)) error = ErrParameter;
+            int error = CheckUserID(lDevHandle, lUserID);
             if (error != 0) return Fail(error);
             int lUserData = UserData(lDevHandle);
             User u;
@@ -740,15 +723,11 @@ namespace Stubs
             int error = Check(lDevHandle);
             if (error == 0 && (!ValidUserID(lUserID) || !ValidCard(strCardNo))) error = ErrParameter;
             if (error != 0) return Fail(error);
-            int code = 0;
-            if (users.ContainsKey(lUserID))
+            int code = UserKnown("ModifyUserAndFeature", lUserID);
+            if (code == 0)
             {
                 StoreUser(lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData);
                 templates[lUserID] = strBase64Feature;
-            }
-            else
-            {
-                code = Answer("ModifyUserAndFeature", ErrNoUser);
             }
             int lUserData = UserData(lDevHandle);
             Raise(s => s.OnEventModifyUserAndFeature(lDevHandle, code, lUserData, 0, lUserID));
