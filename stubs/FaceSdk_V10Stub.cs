@@ -237,11 +237,6 @@ namespace Stubs
             records.Add(new Record { lUserID = lUserID, time = Now(), lVerifyResult = success ? 0 : 1, lScore = success ? 100 : 0, lPhotoType = facePhotoType, strBase64PhotoData = facePhoto ?? "" });
         }
 
-        static int Len(string s)
-        {
-            return s == null ? 0 : s.Length;
-        }
-
         void SetDoor(int status)
         {
             if (doorSensor == status) return;
