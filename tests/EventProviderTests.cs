@@ -24,7 +24,7 @@ public class EventProviderTests
     }
 
     [Fact]
-    public void TwoDelegatesOnOneEventBothReceive_AndRemovingOneLeavesTheOther()
+    public void TwoDelegatesOnOneEventBothReceive_RemovingOneLeavesTheOther_AndTheLastRemoveEndsDelivery()
     {
         _DFaceSdk_V10Events_EventProvider provider = new _DFaceSdk_V10Events_EventProvider(rig.Terminal);
         _DFaceSdk_V10Events_OnEventAddUserInfoEventHandler first = Added("first"), second = Added("second");
@@ -33,7 +33,11 @@ public class EventProviderTests
         rig.AddUser(1);
         provider.remove_OnEventAddUserInfo(first);
         rig.AddUser(2);
-        Assert.Equal(new[] { "first 1", "second 1", "second 2" }, calls);
+        provider.remove_OnEventAddUserInfo(second);
+        rig.AddUser(3);
+        provider.add_OnEventAddUserInfo(first);
+        rig.AddUser(4);
+        Assert.Equal(new[] { "first 1", "second 1", "second 2", "first 4" }, calls);
     }
 
     [Fact]
